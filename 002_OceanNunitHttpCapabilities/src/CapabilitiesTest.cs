@@ -8,6 +8,8 @@ namespace Ocean.Nunit.HttpCapabilities
 
     public partial class CapabilitiesTest
     {
+        private Settings Browser = new Settings(EmbededFile.Desktop);
+
         /// <summary>
         /// These cases pin the parser's output for Opera user-agent strings in two layouts: strings
         /// that start with "Opera/", and strings that start with a Mozilla prefix and name Opera
