@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Xml;
@@ -64,8 +63,8 @@ namespace Ocean.Web.HttpCapabilities
 				else if (child.Name == "filter" || (child.Name == "case" && !caseApplied))
 				{
 					XmlElement rule = (XmlElement)child;
-					bool matched = rule.HasAttribute("match");
-					if (matched)
+					bool hasMatch = rule.HasAttribute("match");
+					if (hasMatch)
 					{
 						string with = rule.HasAttribute("with") ? Expand(rule.GetAttribute("with"), result, matches) : userAgent;
 						Regex regex = GetRegex(rule.GetAttribute("match"));
@@ -78,7 +77,7 @@ namespace Ocean.Web.HttpCapabilities
 					}
 					caseApplied |= child.Name == "case";
 					Apply(rule, userAgent, result, matches);
-					if (matched)
+					if (hasMatch)
 					{
 						matches.RemoveAt(matches.Count - 1);
 					}
