@@ -40,13 +40,17 @@ namespace Ocean.Nunit.HttpCapabilities
         [Test]
         public void Test_DesktopRules_UntilEmptyLine()
         {
-            XmlDocument doc = Run("Opera/7.23 (Windows NT 5.1; U)  [en]\nMozilla/4.06 [en] (Win98; I)\n\nMozilla/4.0\n");
+            XmlDocument doc = Run("Opera/7.23 (Windows NT 5.1; U)  [en]\nMozilla/4.06 [en] (Win98; I)\n" +
+                "Mozilla/5.0 (Windows; U; Windows NT 5.1; en-US; rv:1.8) Gecko/20051111 Firefox/1.5\n\nMozilla/4.0\n");
             XmlNodeList agents = doc.SelectNodes("/UserAgents/UserAgent");
-            Assert.AreEqual(2, agents.Count, "agents before the empty line");
+            Assert.AreEqual(3, agents.Count, "agents before the empty line");
             Assert.AreEqual("Opera/7.23 (Windows NT 5.1; U)  [en]", agents[0].Attributes["Agent"].Value);
             Assert.AreEqual("Opera", agents[0].SelectSingleNode("Property[@Name='browser']/@Value").Value);
             Assert.AreEqual("Microsoft Windows XP", agents[0].SelectSingleNode("Property[@Name='os']/@Value").Value);
             Assert.AreEqual("Netscape", agents[1].SelectSingleNode("Property[@Name='browser']/@Value").Value);
+            Assert.AreEqual("Firefox", agents[2].SelectSingleNode("Property[@Name='browser']/@Value").Value);
+            Assert.AreEqual("1.5", agents[2].SelectSingleNode("Property[@Name='version']/@Value").Value);
+            Assert.AreEqual("false", agents[2].SelectSingleNode("Property[@Name='crawler']/@Value").Value, "a Gecko browser is no robot");
             XmlNodeList names = agents[0].SelectNodes("Property/@Name");
             for (int i = 1; i < names.Count; i++)
             {
