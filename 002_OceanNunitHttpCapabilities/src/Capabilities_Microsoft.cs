@@ -118,6 +118,9 @@ namespace Ocean.Nunit.HttpCapabilities
 			Assert.AreEqual("2.0.31113",R["clrVersion"],"Browser clrVersion Compare");
 			R=Browser.Process("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.1.4322; .NET CLR 2.0.41013)");
 			Assert.AreEqual("2.0.41013",R["clrVersion"],"Browser clrVersion Compare");
+			// A higher major, then a higher minor, wins over the first listed.
+			R=Browser.Process("Mozilla/4.0 (compatible; MSIE 7.0; Windows NT 6.0; .NET CLR 2.0.50727; .NET CLR 3.0.04506; .NET CLR 3.5.21022)");
+			Assert.AreEqual("3.5.21022",R["clrVersion"],"Browser clrVersion Compare");
 		}
 		#endregion
 		#region IE 3.*
@@ -219,6 +222,8 @@ namespace Ocean.Nunit.HttpCapabilities
 			R=Browser.Process("Mozilla/4.0 (compatible; MSIE 5.5; Windows 98; Win 9x 4.90; UOP IE501)");
 			Assert.AreEqual("IE",R.Browser,"Browser Name Compare");
 			Assert.AreEqual("5.5",R.Version,"Browser Version Compare");
+			// "Win 9x 4.90" after "Windows 98" is how Windows ME is named.
+			Assert.AreEqual("Microsoft Windows ME",R.OS,"Browser OS Compare");
 		}
 		#endregion
 		#region IE 6.*

@@ -224,6 +224,11 @@ namespace Ocean.Nunit.HttpCapabilities.CodeProject
 @"Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.1.4322; .NET CLR 2.0.41013)"
 );
             Assert.AreEqual("2.0.41013", R["clrVersion"], "Browser clrVersion Compare");
+
+            R = Browser.Process(
+@"Mozilla/4.0 (compatible; MSIE 7.0; Windows NT 6.0; .NET CLR 2.0.50727; .NET CLR 3.0.04506; .NET CLR 3.5.21022)"
+);
+            Assert.AreEqual("3.5.21022", R["clrVersion"], "Browser clrVersion Compare");
         }
         #endregion .net
 

@@ -537,6 +537,10 @@ namespace Ocean.Nunit.HttpCapabilities.CodeProject
 			NUnit.Framework.Assert.AreEqual("System.Web.UI.HtmlTextWriter", R["tagwriter"] , "tagwriter");
 			NUnit.Framework.Assert.AreEqual("1.5", R["ecmascriptversion"] , "ecmascriptversion");
 
+			// A two-digit major version is later than 7.50 too.
+			R = Browser.Process("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1; en) Opera 10.00");
+			NUnit.Framework.Assert.AreEqual("1.5", R["ecmascriptversion"] , "ecmascriptversion");
+
 		}
 
 	}
