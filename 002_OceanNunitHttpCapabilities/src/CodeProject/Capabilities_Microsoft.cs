@@ -614,7 +614,7 @@ namespace Ocean.Nunit.HttpCapabilities.CodeProject
 
             Assert.AreEqual("4.01", R.Version, "Browser Version Compare");
             Assert.AreEqual("Pocket PC", R.MobileDeviceModel, "Browser Version Compare");
-            Assert.AreEqual((bool)true, R.isMobileDevice, "isMobileDevice Compare");
+            Assert.AreEqual(true, R.isMobileDevice, "isMobileDevice Compare");
             Assert.AreEqual("Pocket IE", R.Browser, "Browser");
             // The size token 240x320 is split as width x height. So 320 is the height and 240 the
             // width, both returned as strings.
@@ -636,7 +636,7 @@ namespace Ocean.Nunit.HttpCapabilities.CodeProject
             Assert.AreEqual("Pocket IE", R.Browser, "Browser Name Compare");
             Assert.AreEqual("4.01", R.Version, "Browser Version Compare");
             Assert.AreEqual("Pocket PC", R.MobileDeviceModel, "Browser Version Compare");
-            Assert.AreEqual((bool)true, R.isMobileDevice, "isMobileDevice Compare");
+            Assert.AreEqual(true, R.isMobileDevice, "isMobileDevice Compare");
             Assert.AreEqual("320", R["screenPixelsHeight"], "screenPixelsHeight");
             Assert.AreEqual("240", R["screenPixelsWidth"], "screenPixelsWidth");
             Assert.AreEqual("System.Web.UI.HtmlTextWriter", R["tagwriter"], "tagwriter");
@@ -655,7 +655,7 @@ namespace Ocean.Nunit.HttpCapabilities.CodeProject
             Assert.AreEqual("Pocket IE", R.Browser, "Browser Name Compare");
             Assert.AreEqual("3.02", R.Version, "Browser Version Compare");
             Assert.AreEqual("Pocket PC", R.MobileDeviceModel, "Browser Version Compare");
-            Assert.AreEqual((bool)true, R.isMobileDevice, "isMobileDevice Compare");
+            Assert.AreEqual(true, R.isMobileDevice, "isMobileDevice Compare");
             Assert.AreEqual("320", R["screenPixelsHeight"], "screenPixelsHeight");
             Assert.AreEqual("240", R["screenPixelsWidth"], "screenPixelsWidth");
             Assert.AreEqual("System.Web.UI.HtmlTextWriter", R["tagwriter"], "tagwriter");
@@ -669,12 +669,12 @@ namespace Ocean.Nunit.HttpCapabilities.CodeProject
                 @"Mozilla/4.0 (compatible; MSIE 4.01; Windows NT Windows CE)"
             );
 
-            Assert.AreEqual((bool)true, R.isMobileDevice, "isMobileDevice Compare");
+            Assert.AreEqual(true, R.isMobileDevice, "isMobileDevice Compare");
 
             Assert.AreEqual("Pocket IE", R.Browser, "Browser Name Compare");
             Assert.AreEqual("4.01", R.Version, "Browser Version Compare");
             Assert.AreEqual("Pocket PC", R.MobileDeviceModel, "Browser Version Compare");
-            Assert.AreEqual((bool)true, R.isMobileDevice, "isMobileDevice Compare");
+            Assert.AreEqual(true, R.isMobileDevice, "isMobileDevice Compare");
             // With no size token, the screen entries come back as empty strings, not null. A
             // change to null would fail these asserts.
             Assert.AreEqual("", R["screenPixelsHeight"], "screenPixelsHeight");
