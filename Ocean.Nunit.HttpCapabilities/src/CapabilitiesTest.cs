@@ -53,8 +53,8 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Microsoft Windows 98", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // "Windows NT 5.1" is reported as OS "Microsoft Windows XP" in the "WinNT" family. The
-            // literal token "Windows XP" at line 290 must give the same OS string, so both
-            // spellings have to land on one value.
+            // literal token "Windows XP" in the MSIE 5.0 cases further on must give the same OS
+            // string, so both spellings have to land on one value.
             g = Browser.Process("Mozilla/3.0 (Windows NT 5.1; U) Opera 7.23  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("7.23", g.Version, "Browser Version Compare");
@@ -63,9 +63,10 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // This is the first string that carries an "MSIE 5.0" token before the word "Opera".
             // Browser must still come out as "Opera", and Version as "5.0" from the Opera token,
-            // not from the MSIE one. Here the two numbers happen to match, so line 350 and the
-            // MSIE 6.0 cases are the ones that show which token was read. Any parser rule that
-            // picks MSIE before Opera breaks every "compatible; MSIE" case from here on.
+            // not from the MSIE one. Here the two numbers happen to match, so the "MSIE 5.23;
+            // Mac_PowerPC" case and the MSIE 6.0 cases are the ones that show which token was
+            // read. Any parser rule that picks MSIE before Opera breaks every "compatible; MSIE"
+            // case from here on.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 5.0; Linux) Opera 5.0  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("5.0", g.Version, "Browser Version Compare");
@@ -90,8 +91,9 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Intel", g.Platform, "Browser Platform Compare");
             Assert.AreEqual("Linux", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
-            // "i386" counts as "Intel" just as "i686" does. Line 1064 adds "i586", and line 1508
-            // uses "i386" under FreeBSD, so all three x86 spellings share one platform value.
+            // "i386" counts as "Intel" just as "i686" does. The "Linux i586" case adds "i586", and
+            // "FreeBSD i386" uses "i386" under FreeBSD, so all three x86 spellings share one
+            // platform value.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 5.0; Linux 2.4.2 i386) Opera 6.11  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("6.11", g.Version, "Browser Version Compare");
@@ -122,7 +124,7 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Macintosh PPC", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // The literal token "Windows 2000" gives "WinNT" and "Microsoft Windows 2000". This
-            // matches what "Windows NT 5.0" gives at line 440, so both spellings must agree.
+            // matches what "Windows NT 5.0" gives further on, so both spellings must agree.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 5.0; Windows 2000) Opera 5.11  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("5.11", g.Version, "Browser Version Compare");
@@ -135,10 +137,10 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("WinNT", g.Platform, "Browser Platform Compare");
             Assert.AreEqual("Microsoft Windows 2000", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
-            // Lines 92 and 98 differ only in the spacing before "[en]": two spaces here, one at
-            // line 98. Both must give "6.01", so the end of the version is found by whitespace,
-            // not by a fixed width or a fixed distance to the bracket. Line 218 is another
-            // single-space case.
+            // This case and the next differ only in the spacing before "[en]": two spaces here,
+            // one in the next. Both must give "6.01", so the end of the version is found by
+            // whitespace, not by a fixed width or a fixed distance to the bracket. "Windows ME)
+            // Opera 5.11 [en]" is another single-space case.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 5.0; Windows 2000) Opera 6.01  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("6.01", g.Version, "Browser Version Compare");
@@ -227,7 +229,7 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Microsoft Windows 98", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // A one-digit minor version, "6.0", is returned as written and not padded to "6.00".
-            // "8.00" at line 1646 is likewise kept with both zeros.
+            // "Opera/8.00" is likewise kept with both zeros.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 5.0; Windows 98) Opera 6.0  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("6.0", g.Version, "Browser Version Compare");
@@ -368,8 +370,9 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("WinNT", g.Platform, "Browser Platform Compare");
             Assert.AreEqual("Microsoft Windows XP", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
-            // The language tag is broken, "[zh [zh-cn]", with two opening brackets. Like line 182,
-            // this checks that a damaged tail after the version changes no reported field.
+            // The language tag is broken, "[zh [zh-cn]", with two opening brackets. Like the
+            // "Opera 6.01 ~ [en~ [en]" case, this checks that a damaged tail after the version
+            // changes no reported field.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 5.0; Windows XP) Opera 6.0  [zh [zh-cn]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("6.0", g.Version, "Browser Version Compare");
@@ -472,7 +475,7 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // The word "Bork-edition", separated by a space, sits between the version and the
             // language tag. Version must stay "7.02", with the word dropped. This is the
-            // counterpart to the "u1" suffix at line 1040, which has no space and is kept.
+            // counterpart to the "u1" suffix of "Opera 7.54u1", which has no space and is kept.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 6.0; MSIE 5.5; Windows 98) Opera 7.02 Bork-edition  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("7.02", g.Version, "Browser Version Compare");
@@ -528,7 +531,7 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Microsoft Windows ME", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // "Windows NT 5.0" is reported by product name as "Microsoft Windows 2000", which
-            // differs from the NT 4.0 naming at line 266.
+            // differs from the NT 4.0 naming in the "Windows NT 4.0" cases.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 6.0; MSIE 5.5; Windows NT 5.0) Opera 7.0  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("7.0", g.Version, "Browser Version Compare");
@@ -1139,9 +1142,9 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Microsoft Windows XP", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // The update suffix "u1" is kept, so Version is "7.54u1", not "7.54". Letters that
-            // follow the digits with no space belong to the version. Compare line 386, where a
-            // word separated by a space is dropped. Line 1634 checks the same suffix in the
-            // "Opera/" form.
+            // follow the digits with no space belong to the version. Compare "Opera 7.02
+            // Bork-edition", where a word separated by a space is dropped. "Opera/7.54u1" checks
+            // the same suffix in the "Opera/" form.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1) Opera 7.54u1  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("7.54u1", g.Version, "Browser Version Compare");
@@ -1168,8 +1171,8 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Microsoft Windows XP", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // "Windows NT 5.2" maps to "Microsoft Windows Server 2003" and stays in the "WinNT"
-            // family. Only this case and line 1502 cover NT 5.2, once in the MSIE form and once in
-            // the "Opera/" form.
+            // family. Only this case and "Opera/7.23" cover NT 5.2, once in the MSIE form and once
+            // in the "Opera/" form.
             g = Browser.Process("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2) Opera 7.51  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("7.51", g.Version, "Browser Version Compare");
@@ -1212,7 +1215,7 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Microsoft Windows 98", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // The Mozilla prefix and the Opera token both say "4.01" here. This case alone cannot
-            // show which number was read. The "Mozilla/4.78" cases from line 1100 on, where the
+            // show which number was read. The "Mozilla/4.78" cases, where the
             // Opera version differs, are the ones that separate the two.
             g = Browser.Process("Mozilla/4.01 (compatible; MSIE 5.0; Windows 98) Opera 4.01  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
@@ -1369,9 +1372,9 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("WinNT", g.Platform, "Browser Platform Compare");
             Assert.AreEqual("Microsoft Windows 2000", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
-            // This is the "Opera/" form of the broken tail seen at line 182. The version comes
-            // before the parentheses here, yet the garbled text after them must still leave "6.01"
-            // and the Windows 2000 mapping intact.
+            // This is the "Opera/" form of the broken tail "~ [en~ [en]" seen before. The version
+            // comes before the parentheses here, yet the garbled text after them must still leave
+            // "6.01" and the Windows 2000 mapping intact.
             g = Browser.Process("Opera/6.01 (Windows 2000; U) ~ [en~ [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("6.01", g.Version, "Browser Version Compare");
@@ -1655,7 +1658,7 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Microsoft Windows XP", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // The NT 5.2 mapping to "Microsoft Windows Server 2003" in the "Opera/" form. It must
-            // agree with line 1058.
+            // agree with the MSIE form, "Windows NT 5.2) Opera 7.51".
             g = Browser.Process("Opera/7.23 (Windows NT 5.2; U)  [en]");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("7.23", g.Version, "Browser Version Compare");
@@ -1814,7 +1817,7 @@ namespace Ocean.Nunit.HttpCapabilities
             Assert.AreEqual("Microsoft Windows XP", g.OS, "Browser OS Compare");
             Assert.AreEqual(false, g.IsBot, "Browser Bot Compare");
             // "8.00" is the highest version in the set. Both trailing zeros must be kept, and the
-            // language sits inside the parentheses as at line 1640.
+            // language sits inside the parentheses as in "Opera/7.60".
             g = Browser.Process("Opera/8.00 (Windows NT 5.1; U; en)");
             Assert.AreEqual("Opera", g.Browser, "Browser Name Compare");
             Assert.AreEqual("8.00", g.Version, "Browser Version Compare");
