@@ -12,8 +12,8 @@ namespace Ocean.Nunit.HttpCapabilities
     public class Capabilities_Amiga
     {
         /// <summary>
-        /// Shares the name of the static Browser class used in CapabilitiesTest. Inside this class
-        /// the name refers to this Settings field.
+        /// Shares the name of the Browser field of CapabilitiesTest, but is this fixture's own
+        /// Settings.
         /// </summary>
         Settings Browser;
         Result R;
